@@ -20,6 +20,11 @@ namespace UnityEngine
         public Transform transform => gameObject.transform;
     }
 
+    public static class Application
+    {
+        public static string productName, version, identifier;
+    }
+
     public class Transform
     {
         public Transform parent;

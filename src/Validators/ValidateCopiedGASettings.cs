@@ -8,5 +8,12 @@ namespace Common.Managers.Validators
     [ExecuteInEditMode]
     public class ValidateCopiedGASettings : MonoBehaviour
     {
+        private void Update()
+        {
+            GoogleAnalitycsManager manager = gameObject.GetComponent<GoogleAnalitycsManager>();
+            manager.productName = Application.productName;
+            manager.bundleVersion = Application.version;
+            manager.bundleIdentifier = Application.identifier;
+        }
     }
 }
